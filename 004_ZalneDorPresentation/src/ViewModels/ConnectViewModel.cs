@@ -103,9 +103,9 @@ namespace ZalneDor.Presentation.ViewModels
 
         async Task ExecuteConnect()
         {
-
-            // Navigation after a connect is not done here; only the connect call itself is made.
             await _connectService.Connect(Token);
+            // Clears the history, as AppStart does, so back does not return to the connect screen.
+            ShowViewModelAndClearTop<ConnectedViewModel>();
         }
 
         /// <summary>
