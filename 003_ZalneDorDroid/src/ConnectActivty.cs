@@ -8,6 +8,7 @@ using Android.Runtime;
 using ZalneDor.Presentation;
 using System.Windows.Input;
 using ZalneDor.Presentation.ViewModels;
+using ZalneDor.Droid.Views;
 
 namespace ZalneDor.Droid
 {
@@ -36,6 +37,8 @@ namespace ZalneDor.Droid
             var bindingSet = this.CreateBindingSet<ConnectActivty, ConnectViewModel>();
             // Binds the view property to the view model's NavigateToDebug command.
             bindingSet.Bind(this).For(v => v.DebugGestureCommand).To(vm => vm.NavigateToDebug);
+            // The menu's debug item opens service management.
+            bindingSet.Bind(new TopMenu(this)).For(m => m.DebugCommand).To(vm => vm.ToServiceManagement);
             bindingSet.Apply();
         }
     }

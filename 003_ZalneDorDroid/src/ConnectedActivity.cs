@@ -6,6 +6,7 @@ using Android.Content.PM;
 using ZalneDor.Presentation;
 using System.Windows.Input;
 using ZalneDor.Presentation.ViewModels;
+using ZalneDor.Droid.Views;
 
 namespace ZalneDor.Droid
 {
@@ -35,6 +36,8 @@ namespace ZalneDor.Droid
             // Bound to DebugGesture here, a different view model member than on the connect
             // screen.
             bindingSet.Bind(this).For(v => v.DebugGestureCommand).To(vm => vm.DebugGesture);
+            // The menu's debug item opens service management.
+            bindingSet.Bind(new TopMenu(this)).For(m => m.DebugCommand).To(vm => vm.ToServiceManagement);
             bindingSet.Apply();
         }
     }

@@ -11,7 +11,12 @@ namespace MvvmCross.Core.ViewModels
         void Start(object hint = null);
     }
 
-    public abstract class MvxApplication
+    public interface IMvxApplication
+    {
+        void Initialize();
+    }
+
+    public abstract class MvxApplication : IMvxApplication
     {
         public virtual void Initialize()
         {
