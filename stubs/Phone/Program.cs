@@ -13,7 +13,7 @@ namespace Phone
 {
     /// <summary>
     /// `dotnet run --project stubs/Phone -- [--data DIR]`: DIR is the app's private storage (default: a new temp folder).
-    /// One action a line (blank and # lines skipped); after each, once the phone is idle, "> action" and the screen.
+    /// One action a line (blank and # lines skipped): "> action", then, once the phone is idle, the screen.
     /// </summary>
     public static class Program
     {
@@ -30,6 +30,7 @@ namespace Phone
                 line = line.Trim();
                 if (line.Length == 0 || line.StartsWith("#"))
                     continue;
+                Console.WriteLine("> " + line);
                 string error = null;
                 try
                 {
@@ -48,7 +49,6 @@ namespace Phone
                     error = "crash: " + ex;
                 }
                 device.WaitIdle();
-                Console.WriteLine("> " + line);
                 if (error != null)
                     Console.WriteLine(error);
                 Console.Write(device.Screen());

@@ -24,7 +24,8 @@ namespace ZalneDor.Tests
     {
         public const string Url = "http://localhost:5080/";
 
-        readonly Process _server;
+        readonly string _serverDll;
+        Process _server;
         readonly List<string> _output = new List<string>();
 
         public ServerFixture()
@@ -36,27 +37,8 @@ namespace ZalneDor.Tests
             AccessCode = Regex.Match(File.ReadAllText(Path.Combine(root, "stubs", "Server", "data.json")), "\"accessCode\"\\s*:\\s*\"([^\"]+)\"").Groups[1].Value;
             LogFolder = Directory.CreateTempSubdirectory("zalnedor-logs").FullName;
 
-            var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
-            foreach (var argument in new[] { Path.Combine(root, "stubs", "Server", "bin", configuration, "net10.0", "Server.dll"), "--urls", Url, "--logs", LogFolder })
-            {
-                start.ArgumentList.Add(argument);
-            }
-            _server = new Process { StartInfo = start };
-            _server.OutputDataReceived += (s, e) => { lock (_output) { _output.Add(e.Data); } };
-            _server.ErrorDataReceived += (s, e) => { lock (_output) { _output.Add(e.Data); } };
-            _server.Start();
-            _server.BeginOutputReadLine();
-            _server.BeginErrorReadLine();
-
-            var deadline = DateTime.Now.AddSeconds(30);
-            while (!Printed("Now listening on"))
-            {
-                if (_server.HasExited || DateTime.Now > deadline)
-                {
-                    throw new InvalidOperationException("The backend stand-in did not start:\n" + string.Join("\n", Output));
-                }
-                Thread.Sleep(50);
-            }
+            _serverDll = Path.Combine(root, "stubs", "Server", "bin", configuration, "net10.0", "Server.dll");
+            Start();
         }
 
         public string AccessCode { get; private set; }
@@ -71,6 +53,41 @@ namespace ZalneDor.Tests
         public bool Printed(string text)
         {
             return Output.Any(l => l.Contains(text));
+        }
+
+        /// <summary>Stops the backend and starts it again from its seed data, so every session it handed out is forgotten.</summary>
+        public void Restart()
+        {
+            _server.Kill(true);
+            _server.WaitForExit();
+            _server.Dispose();
+            Start();
+        }
+
+        void Start()
+        {
+            var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
+            foreach (var argument in new[] { _serverDll, "--urls", Url, "--logs", LogFolder })
+            {
+                start.ArgumentList.Add(argument);
+            }
+            var started = Output.Count(l => l.Contains("Now listening on"));
+            _server = new Process { StartInfo = start };
+            _server.OutputDataReceived += (s, e) => { lock (_output) { _output.Add(e.Data); } };
+            _server.ErrorDataReceived += (s, e) => { lock (_output) { _output.Add(e.Data); } };
+            _server.Start();
+            _server.BeginOutputReadLine();
+            _server.BeginErrorReadLine();
+
+            var deadline = DateTime.Now.AddSeconds(30);
+            while (Output.Count(l => l.Contains("Now listening on")) == started)
+            {
+                if (_server.HasExited || DateTime.Now > deadline)
+                {
+                    throw new InvalidOperationException("The backend stand-in did not start:\n" + string.Join("\n", Output));
+                }
+                Thread.Sleep(50);
+            }
         }
 
         public void Dispose()
