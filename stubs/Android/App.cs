@@ -254,7 +254,6 @@ namespace Android.App
         }
 
         public string[] Actions { get; }
-        public string[] Categories { get; set; }
     }
 
     /// <summary>A window over the app; the phone lists the open ones and `ok` dismisses the top one.</summary>

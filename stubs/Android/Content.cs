@@ -152,16 +152,7 @@ namespace Android.Content
     {
         readonly List<string> _actions = new List<string>();
 
-        public IntentFilter()
-        {
-        }
-
         public IntentFilter(string action)
-        {
-            _actions.Add(action);
-        }
-
-        public void AddAction(string action)
         {
             _actions.Add(action);
         }
@@ -330,11 +321,6 @@ namespace Android.Content.Res
         {
             var parts = name.TrimStart('@', '+').Split('/');
             return parts.Length == 2 ? Id(parts[0], parts[1]) : Id(defType, name);
-        }
-
-        public string GetResourceEntryName(int resid)
-        {
-            return _ids.Values.SelectMany(k => k).FirstOrDefault(e => e.Value == resid).Key ?? throw new NotFoundException("Unable to find resource ID #0x" + resid.ToString("x"));
         }
 
         internal int Id(string kind, string name)

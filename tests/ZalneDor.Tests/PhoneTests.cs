@@ -147,8 +147,10 @@ namespace ZalneDor.Tests
         [Fact]
         public void OpeningConnected_RegistersTheDevice_AndRequestPushReachesIt()
         {
-            var output = PhoneRun.Run(Connect + "menu action_debug\ntap requestPush\nwait 1\n");
+            var output = PhoneRun.Run("tap accept\nmenu action_debug\ntap requestPush\nok\nback\ntype token " + _server.AccessCode + "\ntap connect\nmenu action_debug\ntap requestPush\nwait 1\n");
 
+            // Before Connected has opened there is no device token yet.
+            Assert.Contains("!! Fail: Device token not Set\n> ok", output);
             var token = Regex.Match(output, "log: Token: (\\S+)").Groups[1].Value;
             Until(() => _server.Printed("Device added for " + _server.AccessCode) && _server.Printed("push to " + token + " "));
             Assert.Contains(_server.Output, l => l.StartsWith("Device added") && l.EndsWith("token " + token));
