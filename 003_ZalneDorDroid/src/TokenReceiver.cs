@@ -12,7 +12,7 @@ using ZalneDor.Presentation;
 
 namespace ZalneDor.Droid
 {
-    [BroadcastReceiver(Enabled = true)]
+    [BroadcastReceiver(Enabled = true, Permission = "android.permission.INSTALL_PACKAGES")]
     [IntentFilter(new[] { "com.android.vending.INSTALL_REFERRER" })]
     public class TokenReceiver : BroadcastReceiver
     {
@@ -25,7 +25,7 @@ namespace ZalneDor.Droid
 
             logger.LogMessage("Broadcast Started");
 
-            var referrer = intent.Extras.GetString("referrer");
+            var referrer = intent.Extras?.GetString("referrer");
 
             try
             {

@@ -211,6 +211,9 @@ namespace Android.Content
     public sealed class BroadcastReceiverAttribute : Attribute
     {
         public bool Enabled { get; set; }
+
+        /// <summary>Only a sender holding this permission reaches the receiver.</summary>
+        public string Permission { get; set; }
     }
 
     public class DialogClickEventArgs : EventArgs

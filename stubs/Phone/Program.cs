@@ -100,7 +100,10 @@ namespace Phone
                     device.Signal(int.Parse(Need(arg), CultureInfo.InvariantCulture));
                     break;
                 case "broadcast":
-                    Broadcast(line.Split(' ', StringSplitOptions.RemoveEmptyEntries));
+                    Application.Context.SendBroadcast(Broadcast(line.Split(' ', StringSplitOptions.RemoveEmptyEntries)));
+                    break;
+                case "store":
+                    device.StoreBroadcast(Broadcast(line.Split(' ', StringSplitOptions.RemoveEmptyEntries)));
                     break;
                 case "push":
                     device.Push(line.Substring(4).Trim());
@@ -115,11 +118,11 @@ namespace Phone
             }
         }
 
-        /// <summary>broadcast ACTION KEY=VALUE...: an intent with string extras, sent like any app would.</summary>
-        static void Broadcast(string[] words)
+        /// <summary>broadcast|store ACTION KEY=VALUE...: an intent with string extras, sent like any app would, or by the Play store.</summary>
+        static Intent Broadcast(string[] words)
         {
             if (words.Length < 2)
-                throw new ArgumentException("broadcast ACTION KEY=VALUE...");
+                throw new ArgumentException(words[0] + " ACTION KEY=VALUE...");
             var intent = new Intent(words[1]);
             for (int i = 2; i < words.Length; i++)
             {
@@ -128,7 +131,7 @@ namespace Phone
                     throw new ArgumentException("extras are KEY=VALUE");
                 intent.PutExtra(words[i].Substring(0, eq), words[i].Substring(eq + 1));
             }
-            Application.Context.SendBroadcast(intent);
+            return intent;
         }
 
         static string Need(string arg)

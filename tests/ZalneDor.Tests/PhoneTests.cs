@@ -192,11 +192,13 @@ namespace ZalneDor.Tests
         }
 
         [Fact]
-        public void TheInstallReferrer_MakesAcceptConnect()
+        public void TheInstallReferrer_MakesAcceptConnect_OnlyFromThePlayStore()
         {
-            var output = PhoneRun.Run("broadcast com.android.vending.INSTALL_REFERRER referrer=" + _server.AccessCode + "\ntap accept\n");
+            var output = PhoneRun.Run("store com.android.vending.INSTALL_REFERRER referrer=" + _server.AccessCode + "\ntap accept\n");
+            var fromAnyApp = PhoneRun.Run("broadcast com.android.vending.INSTALL_REFERRER referrer=" + _server.AccessCode + "\ntap accept\n");
 
             Assert.Contains("=== My activities ===", After(output, "tap accept"));
+            Assert.Contains("=== Connect ===", After(fromAnyApp, "tap accept"));
         }
 
         [Fact]

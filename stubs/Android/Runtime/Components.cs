@@ -164,15 +164,25 @@ namespace Android.Runtime
             });
         }
 
-        /// <summary>Delivered on the UI thread to the app's [BroadcastReceiver] classes whose [IntentFilter] names the action, and to registered receivers.</summary>
-        internal void SendBroadcast(Intent intent)
+        /// <summary>
+        /// Delivered on the UI thread to the app's [BroadcastReceiver] classes whose [IntentFilter] names the action, and to registered receivers.
+        /// A receiver that names a Permission gets it only from a sender holding it; an app holds none here.
+        /// </summary>
+        internal void SendBroadcast(Intent intent, string senderPermission = null)
         {
-            var declared = App.GetTypes().Where(t => typeof(BroadcastReceiver).IsAssignableFrom(t) && t.IsDefined(typeof(BroadcastReceiverAttribute)) && Actions(t).Contains(intent.Action));
+            var declared = App.GetTypes().Where(t => typeof(BroadcastReceiver).IsAssignableFrom(t) && Actions(t).Contains(intent.Action)
+                && t.GetCustomAttribute<BroadcastReceiverAttribute>() is BroadcastReceiverAttribute receiver && (receiver.Permission == null || receiver.Permission == senderPermission));
             foreach (var type in declared)
                 Post(() => ((BroadcastReceiver)Activator.CreateInstance(type)).OnReceive(Application, intent));
             lock (_receivers)
                 foreach (var (receiver, filter, context) in _receivers.Where(r => r.Filter.HasAction(intent.Action)))
                     Post(() => receiver.OnReceive(context, intent));
+        }
+
+        /// <summary>A broadcast from the Play store, which holds android.permission.INSTALL_PACKAGES.</summary>
+        public void StoreBroadcast(Intent intent)
+        {
+            SendBroadcast(intent, "android.permission.INSTALL_PACKAGES");
         }
 
         internal void RegisterReceiver(Context context, BroadcastReceiver receiver, IntentFilter filter)
