@@ -13,9 +13,13 @@ using MvvmCross.Platform.Platform;
 
 namespace ZalneDor.Client {
 	public static class ServerSettingsExtension {
+        // One handler serves every client, so its connections are reused and a client left
+        // undisposed holds none.
+        static readonly HttpClientHandler _handler = new HttpClientHandler();
+
         public static async Task<HttpClient> GetClient(this IServerSettings settings)
         {
-            var client = new HttpClient();
+            var client = new HttpClient(_handler, false);
 
             // GetBaseAddress must return an absolute URI string, or the Uri constructor throws.
             client.BaseAddress = new Uri(await settings.GetBaseAddress());
@@ -71,7 +75,7 @@ namespace ZalneDor.Client
             // An explicit serializer wins over the one registered with Mvx.
             var _serializer = serializer ?? DefaultSerializer;
             var content = _serializer.SerializeObject(request);
-            Logger.LogMessage(string.Format("Sending Payload: ${0}", content));
+            Logger.LogMessage(string.Format("Sending Payload: {0}", content));
             return thisClient.PostAsync(pathInfo, new StringContent(content, System.Text.Encoding.UTF8, "application/json"));
         }
 
