@@ -171,7 +171,7 @@ namespace Android.Runtime
         internal void SendBroadcast(Intent intent, string senderPermission = null)
         {
             var declared = App.GetTypes().Where(t => typeof(BroadcastReceiver).IsAssignableFrom(t) && Actions(t).Contains(intent.Action)
-                && t.GetCustomAttribute<BroadcastReceiverAttribute>() is BroadcastReceiverAttribute receiver && (receiver.Permission == null || receiver.Permission == senderPermission));
+                && t.GetCustomAttribute<BroadcastReceiverAttribute>() is BroadcastReceiverAttribute attribute && (attribute.Permission == null || attribute.Permission == senderPermission));
             foreach (var type in declared)
                 Post(() => ((BroadcastReceiver)Activator.CreateInstance(type)).OnReceive(Application, intent));
             lock (_receivers)
