@@ -30,9 +30,8 @@ namespace ZalneDor.Droid.Views
             SetContentView(Resource.Layout.AboutView);
 
             WebView webView = FindViewById<WebView>(Resource.Id.webView);
-            // The helper result is passed to LoadUrl, so it is used as a URL.
-            string html = await WebViewHelper.UrlAbout();
-            webView.LoadUrl(html);
+            string url = await WebViewHelper.UrlAbout();
+            webView.LoadUrl(url);
         }
     }
 }

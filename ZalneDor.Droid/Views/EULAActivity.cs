@@ -27,9 +27,8 @@ namespace ZalneDor.Droid.Views
             SetContentView(Resource.Layout.EULAView);
 
             WebView webView = FindViewById<WebView>(Resource.Id.webView);
-            // The helper result is passed to LoadUrl, so it is used as a URL.
-            string html = await WebViewHelper.UrlEULA();
-            webView.LoadUrl(html);
+            string url = await WebViewHelper.UrlEULA();
+            webView.LoadUrl(url);
         }
     }
 }

@@ -18,10 +18,10 @@ namespace ZalneDor.Droid.Views
 
         public ICommand DebugCommand { get; set; }
 
-        public override bool OnOptionsItemSelected(IMenuItem menu)
+        public override bool OnOptionsItemSelected(IMenuItem item)
         {
 
-            switch (menu.ItemId)
+            switch (item.ItemId)
             {
                 case Resource.Id.action_debug:
                             DebugCommand.ExecuteIfPossible();

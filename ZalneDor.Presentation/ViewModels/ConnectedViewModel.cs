@@ -25,12 +25,12 @@ namespace ZalneDor.Presentation.ViewModels
             IPushNotificationService pushService,
             ILocationService locationService,
             IPackageInfo packageInfo,
-            ActivitiesClientService clientactivities)
+            ActivitiesClientService clientActivities)
         {
             _locationService = locationService;
             _packageInfo = packageInfo;
             _pushService = pushService;
-            _clientActivities = clientactivities;
+            _clientActivities = clientActivities;
         }
 
         /// <summary>

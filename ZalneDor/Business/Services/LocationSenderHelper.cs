@@ -66,18 +66,18 @@ namespace ZalneDor.Business.Services
 
         async Task LogSettings()
         {
-            var publicSessionId = await _serverSettings.GetSessionId();
+            var sessionId = await _serverSettings.GetSessionId();
 
 
-            var publicBaseAddress = await _serverSettings.GetBaseAddress();
+            var baseAddress = await _serverSettings.GetBaseAddress();
 
             _logger.LogMessage("_ServerSettings_");
 
             _logger.LogMessage(string.Format("Platform: {0}", _serverSettings.Platform));
 
-            _logger.LogMessage(string.Format("SessionId: {0}", string.IsNullOrEmpty(publicSessionId) ? "(none)" : "(set)"));
+            _logger.LogMessage(string.Format("SessionId: {0}", string.IsNullOrEmpty(sessionId) ? "(none)" : "(set)"));
 
-            _logger.LogMessage(string.Format("BaseAddress: {0}", publicBaseAddress));
+            _logger.LogMessage(string.Format("BaseAddress: {0}", baseAddress));
                    
         }
 

@@ -16,9 +16,9 @@ namespace ZalneDor.Droid
     /// Connect screen, locked to portrait.
     /// </summary>
     [Activity(Label = "@string/Connect_Title", ScreenOrientation = ScreenOrientation.Portrait)]
-    public class ConnectActivty : BaseActivity<ConnectViewModel>
+    public class ConnectActivity : BaseActivity<ConnectViewModel>
     {
-        public ConnectActivty() : base() { }
+        public ConnectActivity() : base() { }
 
         public ICommand DebugGestureCommand { get; set; }
         protected override void OnCreate(Android.OS.Bundle bundle)
@@ -34,7 +34,7 @@ namespace ZalneDor.Droid
             // unapplied binding is passed to ExecuteIfPossible.
             this.AttachKonamiCode<ConnectViewModel>(() => DebugGestureCommand.ExecuteIfPossible());
 
-            var bindingSet = this.CreateBindingSet<ConnectActivty, ConnectViewModel>();
+            var bindingSet = this.CreateBindingSet<ConnectActivity, ConnectViewModel>();
             // Binds the view property to the view model's NavigateToDebug command.
             bindingSet.Bind(this).For(v => v.DebugGestureCommand).To(vm => vm.NavigateToDebug);
             // The menu's debug item opens service management.
