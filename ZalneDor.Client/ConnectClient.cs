@@ -73,8 +73,8 @@ namespace ZalneDor.Client
         public static Task<HttpResponseMessage> PostJson(this HttpClient thisClient, string pathInfo, object request, IMvxJsonConverter serializer = null)
         {
             // An explicit serializer wins over the one registered with Mvx.
-            var _serializer = serializer ?? DefaultSerializer;
-            var content = _serializer.SerializeObject(request);
+            var jsonConverter = serializer ?? DefaultSerializer;
+            var content = jsonConverter.SerializeObject(request);
             Logger.LogMessage(string.Format("Sending Payload: {0}", content));
             return thisClient.PostAsync(pathInfo, new StringContent(content, System.Text.Encoding.UTF8, "application/json"));
         }
@@ -144,7 +144,7 @@ namespace ZalneDor.Client
 		public async Task Register (string phoneNumber, string firstName, string lastName, string email) {  
 			var client = await _settings.GetClient();
             // Redirect runs before ThrowOnError, so a 401 both redirects and throws.
-            var res = await client.PostJson("register/", new {firstName, lastName, phoneNumber, email}).LogResponse().RedirectIfUnauthorized().ThrowOnError();
+            await client.PostJson("register/", new {firstName, lastName, phoneNumber, email}).LogResponse().RedirectIfUnauthorized().ThrowOnError();
 		}
 	}
 }

@@ -30,7 +30,7 @@ namespace ZalneDor.Client
             // The platform goes out as its enum number (Apple 0, Android 1), so reordering the
             // enum changes what the server receives. This call has no redirect step, unlike the
             // two test pushes.
-            var result = await client.PostJson("push/addDevice/",
+            await client.PostJson("push/addDevice/",
                 new
                 {
                     platform = (int)_serverSettings.Platform,
@@ -51,7 +51,7 @@ namespace ZalneDor.Client
         {
             var client = await _serverSettings.GetClient();
 
-            var result = await client.PostJson("push/forcePush/",
+            await client.PostJson("push/forcePush/",
                 new
                 {
                     platform = (int)_serverSettings.Platform,
@@ -70,7 +70,7 @@ namespace ZalneDor.Client
         {
             var client = await _serverSettings.GetClient();
 
-            var result = await client.PostJson("push/forcePush2/",
+            await client.PostJson("push/forcePush2/",
                 new
                 {
                     platform = (int)_serverSettings.Platform,

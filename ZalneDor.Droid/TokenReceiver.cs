@@ -31,7 +31,7 @@ namespace ZalneDor.Droid
             {
                 logger.LogMessage("referrer: " + (string.IsNullOrEmpty(referrer) ? "none" : "received"));
 
-                await Mvx.Resolve<ICacheService>().Set<string>("zkey_accessToken", referrer);
+                await Mvx.Resolve<ICacheService>().Set<string>(Business.Constants.CacheKeys.AccessToken, referrer);
 
                 logger.LogMessage("Connected");
             }

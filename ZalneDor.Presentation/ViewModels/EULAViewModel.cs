@@ -49,11 +49,11 @@ namespace ZalneDor.Presentation.ViewModels
             await _eulaService.SetTermsAccepted();
             // An access token cached before acceptance is used once: it is removed first, then
             // used to connect, so it is not reused on a later run.
-            var token = await _cacheService.Get<string>("zkey_accessToken");
+            var token = await _cacheService.Get<string>(Business.Constants.CacheKeys.AccessToken);
 
             if (token.HasValue())
             {
-                await _cacheService.Remove("zkey_accessToken");
+                await _cacheService.Remove(Business.Constants.CacheKeys.AccessToken);
                 // Safe() keeps a connect failure from stopping navigation; the session id check
                 // below then decides the screen.
                 await _connectClient.Connect(token).Safe();

@@ -110,7 +110,7 @@ namespace ZalneDor.Presentation.ViewModels
                     {
                         // A missing token shows a message and returns without calling the server;
                         // an empty string is not null and is still sent.
-                        var token = await _cache.Get<string>("zkey_DeviceToken");
+                        var token = await _cache.Get<string>(Business.Constants.CacheKeys.DeviceToken);
                         if (token == null)
                         {
                             await _messaging.Show("Fail", "Device token not Set");
@@ -185,13 +185,13 @@ namespace ZalneDor.Presentation.ViewModels
             get
             {
                 return this.GetCommand(
-                    execute: () => { return ExectuteDisconnect(); },
+                    execute: () => { return ExecuteDisconnect(); },
                     canExecute: CanExecuteDisconnect(),
                     commandName: "Disconnect");
             }
         }
 
-        private async Task ExectuteDisconnect()
+        private async Task ExecuteDisconnect()
         {
             await _serviceManager.FullDisconnect();
             ShowViewModel<ConnectViewModel>(new { Value = "test" });            

@@ -23,7 +23,7 @@ namespace ZalneDor.Droid.Services.Push
     /// </summary>
     public class PushNotificationService : IPushNotificationService
     {
-        private const string DeviceTokenCacheKey = "zkey_DeviceToken";
+        private const string DeviceTokenCacheKey = Constants.CacheKeys.DeviceToken;
 
         private readonly Context _context;
         private readonly ILogger _logger;
@@ -80,8 +80,7 @@ namespace ZalneDor.Droid.Services.Push
                 // Permission name is the package name with ".permission.C2D_MESSAGE" appended.
                 string permission = _context.PackageName + ".permission.C2D_MESSAGE";
 
-                var pi = pm.GetPermissionInfo(permission, PackageInfoFlags.Permissions);
-                return;
+                pm.GetPermissionInfo(permission, PackageInfoFlags.Permissions);
             }
             catch (Exception ex)
             {

@@ -19,7 +19,7 @@ namespace ZalneDor.Behaviors
 
         public override void OnAttached()
 		{
-            ((View)View).FocusChange += OnFocusChange;
+            View.FocusChange += OnFocusChange;
 		}
 
 		void OnFocusChange(object sender, View.FocusChangeEventArgs e)
@@ -40,7 +40,7 @@ namespace ZalneDor.Behaviors
 
 		public override void OnDetached()
 		{
-            ((View)View).FocusChange -= OnFocusChange;
+            View.FocusChange -= OnFocusChange;
             // Resets the window's input mode on detach so later screens are not left with keyboard
             // forced shown or hidden.
             var activity = Context as Activity;
